@@ -32,7 +32,7 @@ namespace iupdate
             // Draw border
             using (var p = new Pen(Color.FromArgb(180, 180, 180)))
             {
-                var r = new Rectangle(0, 0, Label1.Width, Label1.Height);
+                var r = new Rectangle(0, 0, Label1.Width - 1, Label1.Height - 1);
                 e.Graphics.DrawRectangle(p, r);
             }
         }
