@@ -80,16 +80,14 @@ namespace iupdate
             set
             {
                 var paintEventHandler = new global::System.Windows.Forms.PaintEventHandler(Label1_Paint);
-                var oldInstance = _Label1;
-                if (oldInstance != null)
+                if (_Label1 != null)
                 {
-                    oldInstance.Paint -= paintEventHandler;
+                    _Label1.Paint -= paintEventHandler;
                 }
                 _Label1 = value;
-                var newInstance = _Label1;
-                if (newInstance != null)
+                if (_Label1 != null)
                 {
-                    newInstance.Paint += paintEventHandler;
+                    _Label1.Paint += paintEventHandler;
                 }
             }
         }
