@@ -19,14 +19,14 @@ namespace iupdate
             this.InitializeComponent();
         }
 
-        private void fProgress_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void fProgress_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Every close request, including user and system ones, is cancelled until closeflag is
             // set, so the updater must set it before calling Close.
             e.Cancel = !closeflag;
         }
 
-        private void Label1_Paint(System.Object sender, System.Windows.Forms.PaintEventArgs e)
+        private void Label1_Paint(object sender, PaintEventArgs e)
         {
 
             // Draw border
